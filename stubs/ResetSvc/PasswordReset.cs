@@ -1,0 +1,111 @@
+// Stand-in for ResetSvc.PasswordReset, the client of the product's password-reset web service,
+// which can't be had here. It keeps the service's state itself, in App_Data/ResetService.xml
+// under the application's folder: the settings, the security questions, and the directory's
+// accounts with each user's enrollment, answers and deferral count. Every request of the site
+// sees the same state, and each change is written back to the file.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Xml.Serialization;
+
+namespace ResetSvc
+{
+    public class PasswordReset
+    {
+        private static readonly object sync = new object();
+        private static ServiceData data;
+
+        private static string DataFile
+        {
+            get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data", "ResetService.xml"); }
+        }
+
+        public ICredentials Credentials { get; set; }
+
+        public bool IsEnrolled(string user)
+        {
+            lock (sync) { return Find(user, false).Enrolled; }
+        }
+
+        public int GetUserByPassCount(string user)
+        {
+            lock (sync) { return Find(user, false).ByPassCount; }
+        }
+
+        public int GetForceByPassCount()
+        {
+            lock (sync) { return Load().Settings.ForceByPassCount; }
+        }
+
+        public void UpdateByPassCount(string user)
+        {
+            lock (sync)
+            {
+                Find(user, true).ByPassCount++;
+                Save();
+            }
+        }
+
+        // The service caches each user's questions; this stand-in keeps no such cache, so there is
+        // nothing to drop.
+        public void RemoveUserFromCache(string user)
+        {
+        }
+
+        private static ServiceData Load()
+        {
+            if (data == null)
+            {
+                using (var file = File.OpenRead(DataFile))
+                {
+                    data = (ServiceData)new XmlSerializer(typeof(ServiceData)).Deserialize(file);
+                }
+            }
+            return data;
+        }
+
+        private static void Save()
+        {
+            using (var file = File.Create(DataFile))
+            {
+                new XmlSerializer(typeof(ServiceData)).Serialize(file, data);
+            }
+        }
+
+        // A user the directory doesn't hold reads as a new record, kept only when create is set.
+        private static UserRecord Find(string name, bool create)
+        {
+            UserRecord user = Load().Users.Find(u => String.Equals(u.Name, name, StringComparison.OrdinalIgnoreCase));
+            if (user == null)
+            {
+                user = new UserRecord { Name = name };
+                if (create)
+                {
+                    data.Users.Add(user);
+                }
+            }
+            return user;
+        }
+    }
+
+    [XmlRoot("ResetService")]
+    public class ServiceData
+    {
+        public Settings Settings;
+        [XmlElement("Question")] public List<string> Questions = new List<string>();
+        [XmlElement("User")] public List<UserRecord> Users = new List<UserRecord>();
+    }
+
+    public class Settings
+    {
+        [XmlAttribute] public int ForceByPassCount;
+    }
+
+    public class UserRecord
+    {
+        [XmlAttribute] public string Name;
+        [XmlAttribute] public bool Enrolled;
+        [XmlAttribute] public int ByPassCount;
+    }
+}
