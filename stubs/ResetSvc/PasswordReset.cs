@@ -47,6 +47,20 @@ namespace ResetSvc
             }
         }
 
+        public Settings GetSettings()
+        {
+            lock (sync) { return Load().Settings.Copy(); }
+        }
+
+        public void SaveSettings(Settings settings)
+        {
+            lock (sync)
+            {
+                Load().Settings = settings.Copy();
+                Save();
+            }
+        }
+
         // The service caches each user's questions; this stand-in keeps no such cache, so there is
         // nothing to drop.
         public void RemoveUserFromCache(string user)
@@ -99,7 +113,20 @@ namespace ResetSvc
 
     public class Settings
     {
+        [XmlAttribute] public int SuccessScore;
+        [XmlAttribute] public int FailureScore;
+        [XmlAttribute] public int LockoutThreshold;
+        [XmlAttribute] public int LockoutDuration;
         [XmlAttribute] public int ForceByPassCount;
+        [XmlAttribute] public bool UserEmailRequired;
+        [XmlAttribute] public string UserEmailFormat = "";
+        [XmlAttribute] public bool ShowUnlockOption;
+        [XmlAttribute] public bool TempPasswordMode;
+
+        internal Settings Copy()
+        {
+            return (Settings)MemberwiseClone();
+        }
     }
 
     public class UserRecord
