@@ -61,7 +61,8 @@ public sealed class Site : IDisposable
             return Read(client.GetAsync(page).Result);
         }
 
-        // Posts the page's fields with the given ones set, as a click on the named button.
+        // Posts the page's fields with the given ones set (null leaves one out, as an unchecked
+        // box), as a click on the named button.
         public Browser Click(string button, params string[] nameValues)
         {
             var form = new Dictionary<string, string>(Fields);
@@ -69,6 +70,10 @@ public sealed class Site : IDisposable
             for (int i = 0; i < nameValues.Length; i += 2)
             {
                 form[nameValues[i]] = nameValues[i + 1];
+                if (nameValues[i + 1] == null)
+                {
+                    form.Remove(nameValues[i]);
+                }
             }
             return Read(client.PostAsync(path, new FormUrlEncodedContent(form)).Result);
         }

@@ -61,6 +61,41 @@ namespace ResetSvc
             }
         }
 
+        // The directory's check of a user's password.
+        public bool AuthenticateUser(string user, string password)
+        {
+            lock (sync)
+            {
+                string known = Find(user, false).Password;
+                return known != null && known == password;
+            }
+        }
+
+        public string[] GetQuestions()
+        {
+            lock (sync) { return Load().Questions.ToArray(); }
+        }
+
+        // Enrolls the user with the answers given; a question left unanswered is null.
+        public void EnrollUser(string user, string email, string[] questions, string[] answers)
+        {
+            lock (sync)
+            {
+                UserRecord record = Find(user, true);
+                record.Email = email;
+                record.Answers.Clear();
+                for (int i = 0; i < questions.Length; i++)
+                {
+                    if (answers[i] != null)
+                    {
+                        record.Answers.Add(new Answer { Question = questions[i], Text = answers[i] });
+                    }
+                }
+                record.Enrolled = true;
+                Save();
+            }
+        }
+
         // The service caches each user's questions; this stand-in keeps no such cache, so there is
         // nothing to drop.
         public void RemoveUserFromCache(string user)
@@ -122,6 +157,8 @@ namespace ResetSvc
         [XmlAttribute] public string UserEmailFormat = "";
         [XmlAttribute] public bool ShowUnlockOption;
         [XmlAttribute] public bool TempPasswordMode;
+        [XmlAttribute] public int RequiredQuestions;
+        [XmlAttribute] public int MinAnswerLength;
 
         internal Settings Copy()
         {
@@ -132,7 +169,16 @@ namespace ResetSvc
     public class UserRecord
     {
         [XmlAttribute] public string Name;
+        [XmlAttribute] public string Password;
+        [XmlAttribute] public string Email;
         [XmlAttribute] public bool Enrolled;
         [XmlAttribute] public int ByPassCount;
+        [XmlElement("Answer")] public List<Answer> Answers = new List<Answer>();
+    }
+
+    public class Answer
+    {
+        [XmlAttribute] public string Question;
+        [XmlText] public string Text;
     }
 }
