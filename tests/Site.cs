@@ -102,12 +102,14 @@ public sealed class Site : IDisposable
                 {
                     attributes[a.Groups[1].Value] = HttpUtility.HtmlDecode(a.Groups[2].Value);
                 }
-                string type;
+                string type, value;
                 attributes.TryGetValue("type", out type);
-                if (attributes.ContainsKey("name") && type != "submit" && (type != "checkbox" || attributes.ContainsKey("checked")))
+                attributes.TryGetValue("value", out value);
+                bool checkbox = type == "checkbox";
+                if (attributes.ContainsKey("name") && type != "submit" && (!checkbox || attributes.ContainsKey("checked")))
                 {
-                    attributes.TryGetValue("value", out type);
-                    Fields[attributes["name"]] = type ?? "";
+                    // A checked box with no value posts "on", as a browser's does.
+                    Fields[attributes["name"]] = value ?? (checkbox ? "on" : "");
                 }
             }
             return this;
