@@ -13,7 +13,7 @@ namespace EnrollmentClient
 	/// <summary>
 	/// The user's enrollment wizard: the start (e-mail and language), the sign-in, the required
 	/// questions, the choice of going on to the optional ones, and the closing message. The step
-	/// and question are kept in view state; the user, e-mail and answers in the session.
+	/// and question are kept in view state; the user, e-mail, questions and answers in the session.
 	/// </summary>
 	public class EnrollUser : System.Web.UI.Page, IRequiresSessionState
 	{
@@ -77,6 +77,18 @@ namespace EnrollmentClient
 		{
 			get { object question = ViewState["Question"]; return question == null ? 0 : (int)question; }
 			set { ViewState["Question"] = value; }
+		}
+
+		// The questions as the user was given them at the sign-in, and the answers, null where
+		// none is given.
+		private string[] Questions
+		{
+			get { return (string[])Session["Questions"]; }
+		}
+
+		private string[] Answers
+		{
+			get { return (string[])Session["Answers"]; }
 		}
 
 		private static PasswordReset Service()
@@ -149,7 +161,8 @@ namespace EnrollmentClient
 				return;
 			}
 			Session["User"] = txtUsername.Text;
-			Session["Answers"] = new string[Service().GetQuestions().Length];
+			Session["Questions"] = Service().GetQuestions();
+			Session["Answers"] = new string[Questions.Length];
 			GoTo(0);
 		}
 
@@ -165,7 +178,7 @@ namespace EnrollmentClient
 			}
 			else
 			{
-				((string[])Session["Answers"])[Question] = txtAnswer.Text;
+				Answers[Question] = txtAnswer.Text;
 				GoTo(Question + 1);
 			}
 		}
@@ -201,7 +214,7 @@ namespace EnrollmentClient
 		private void GoTo(int question)
 		{
 			Question = question;
-			if (question >= ((string[])Session["Answers"]).Length)
+			if (question >= Questions.Length)
 			{
 				Finish();
 			}
@@ -217,8 +230,7 @@ namespace EnrollmentClient
 
 		private void Finish()
 		{
-			Service().EnrollUser((string)Session["User"], (string)Session["Email"],
-				Service().GetQuestions(), (string[])Session["Answers"]);
+			Service().EnrollUser((string)Session["User"], (string)Session["Email"], Questions, Answers);
 			labelMessage.Text = GetString("Text_Enrolled");
 			Current = Step.Done;
 		}
@@ -236,22 +248,22 @@ namespace EnrollmentClient
 			labelUserEmailOptional.Visible = !settings.UserEmailRequired;
 
 			string[] steps = GetString("Text_Steps").Split('|');
+			int current = listed[(int)step];
 			StringBuilder list = new StringBuilder();
 			for (int i = 0; i < steps.Length; i++)
 			{
-				list.Append(i == listed[(int)step] ? "<b>" + steps[i] + "</b>" : steps[i]).Append("<br/>");
+				list.Append(i == current ? "<b>" + steps[i] + "</b>" : steps[i]).Append("<br/>");
 			}
 			labelSteps.Text = list.ToString();
-			labelCurrentStep.Text = steps[listed[(int)step]];
+			labelCurrentStep.Text = steps[current];
 
 			if (panelMain.Visible)
 			{
 				int question = Question, required = settings.RequiredQuestions;
-				int total = ((string[])Session["Answers"]).Length;
 				labelInstruction.Text = step == Step.Required
 					? String.Format(GetString("Text_RequiredQuestion"), question + 1, required)
-					: String.Format(GetString("Text_OptionalQuestion"), question - required + 1, total - required);
-				labelQuestion.Text = Service().GetQuestions()[question];
+					: String.Format(GetString("Text_OptionalQuestion"), question - required + 1, Questions.Length - required);
+				labelQuestion.Text = Questions[question];
 				labelMinAnswerLength.Text = String.Format(GetString("Text_MinAnswerLength"), settings.MinAnswerLength);
 				btSkip.Visible = btSkipAll.Visible = step == Step.Optional;
 			}
