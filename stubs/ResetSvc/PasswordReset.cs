@@ -14,6 +14,7 @@ namespace ResetSvc
     public class PasswordReset
     {
         private static readonly object sync = new object();
+        private static readonly XmlSerializer serializer = new XmlSerializer(typeof(ServiceData));
         private static ServiceData data;
 
         private static string DataFile
@@ -108,7 +109,7 @@ namespace ResetSvc
             {
                 using (var file = File.OpenRead(DataFile))
                 {
-                    data = (ServiceData)new XmlSerializer(typeof(ServiceData)).Deserialize(file);
+                    data = (ServiceData)serializer.Deserialize(file);
                 }
             }
             return data;
@@ -118,7 +119,7 @@ namespace ResetSvc
         {
             using (var file = File.Create(DataFile))
             {
-                new XmlSerializer(typeof(ServiceData)).Serialize(file, data);
+                serializer.Serialize(file, data);
             }
         }
 
