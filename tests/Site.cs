@@ -69,10 +69,13 @@ public sealed class Site : IDisposable
             form[button] = "x";
             for (int i = 0; i < nameValues.Length; i += 2)
             {
-                form[nameValues[i]] = nameValues[i + 1];
                 if (nameValues[i + 1] == null)
                 {
                     form.Remove(nameValues[i]);
+                }
+                else
+                {
+                    form[nameValues[i]] = nameValues[i + 1];
                 }
             }
             return Read(client.PostAsync(path, new FormUrlEncodedContent(form)).Result);
