@@ -25,6 +25,12 @@ public class CheckPagesTests
         Assert.Equal("true", Answer(page));
         Assert.Equal("true", Answer(page));
         Assert.Equal("false", Answer(page));
+
+        // The login is the decoded user parameter, whatever follows it.
+        page = "CheckForceEnrollment.aspx?user=DOMAIN%5Cfirst+u" + Guid.NewGuid().ToString("N");
+        Assert.Equal("true", Answer(page + "&lang=en"));
+        Assert.Equal("true", Answer(page.Replace("+", "%20")));
+        Assert.Equal("false", Answer(page));
     }
 
     [Fact]

@@ -52,8 +52,8 @@ namespace ResetClient
 			if( -1 == iPos )
 				return;
 
-			// rest of string is the login name
-			string strLogin = QueryStr.Substring( iPos+1, QueryStr.Length-iPos-1);
+			// the decoded value of the user parameter is the login name
+			string strLogin = Request.QueryString["user"];
 
 			// check if user needs to be force enrolled
 			ResetSvc.PasswordReset objSvc = new ResetSvc.PasswordReset();
