@@ -42,11 +42,15 @@ public class OracleExtensionTests
     public void AnAfternoonTimeIsWrittenAsOracleReadsIt()
     {
         CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-        Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
         try
         {
-            Assert.Equal("to_date('2004/03/05:02:07:09PM', 'yyyy/mm/dd:hh:mi:ssam')",
-                new Oracle().DateFormat(new DateTime(2004, 3, 5, 14, 7, 9)));
+            // Whatever the service's culture writes for AM/PM and between the date's parts.
+            foreach (string name in new[] { "en-US", "de-DE" })
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo(name);
+                Assert.Equal("to_date('2004/03/05:02:07:09PM', 'yyyy/mm/dd:hh:mi:ssam')",
+                    new Oracle().DateFormat(new DateTime(2004, 3, 5, 14, 7, 9)));
+            }
         }
         finally
         {
@@ -69,7 +73,8 @@ public class OracleExtensionTests
             () => new Oracle().SetStorageSecurity(@"RESET\resetsvc", @"RESET\nobody", "Oracle-2026"));
         Assert.Equal(PersistenceStorageResults.UNKNOWN_USER, e.Result);
 
-        string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        // The path above the service's webservices folder may have upper-case letters.
+        string folder = Path.Combine(Path.GetTempPath(), "Reset" + Guid.NewGuid().ToString("N"));
         string webservices = Path.Combine(folder, "webservices") + "/";
         Directory.CreateDirectory(webservices);
         File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "OracleTables.txt"), Path.Combine(webservices, "OracleTables.txt"));

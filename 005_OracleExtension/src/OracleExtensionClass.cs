@@ -32,9 +32,9 @@ namespace OracleExtension
 			theFormatTime = "to_date('";
 			// The .NET pattern "hh...tt" gives a 12-hour clock with an AM/PM suffix, matching
 			// Oracle's "hh:mi:ssam". For example, 2004-03-05 14:07:09 becomes
-			// '2004/03/05:02:07:09PM'. The "tt" text follows the current culture, so Oracle only
-			// parses it where the culture writes AM/PM.
-			theFormatTime += theTime.ToString("yyyy/MM/dd:hh:mm:sstt");
+			// '2004/03/05:02:07:09PM'. The invariant culture writes AM/PM and the '/' and ':'
+			// separators whatever the current culture is.
+			theFormatTime += theTime.ToString("yyyy/MM/dd:hh:mm:sstt", System.Globalization.CultureInfo.InvariantCulture);
 			// Oracle uses "mi" for minutes because "mm" means month, so the two format strings do
 			// not line up letter for letter.
 			theFormatTime += "', 'yyyy/mm/dd:hh:mi:ssam')";
@@ -232,6 +232,11 @@ namespace OracleExtension
 					}
 				}
 				
+				catch (CPresistenceStorageExceptions)
+				{
+					throw;
+				}
+
 				catch (Exception theExcetion)
 				{
 					CPresistenceStorageExceptions	theNewException;
@@ -255,6 +260,9 @@ namespace OracleExtension
 			{
 				//Make the second attempt to close the connection
 				Close();
+
+				//Close the reader also when the database call was never reached
+				sqlTable.Close();
 
 				//Revert the identity back to the services account
 				WindowsIdentity winT = new WindowsIdentity(theLogoutToken);
@@ -514,14 +522,13 @@ EndOFHere:;
 
 		String GetTableFile()
 		{
-			// The path is lower-cased so PATH_FIND matches whatever the case of the real folder.
-			// If the base directory contains no "/webservices/", IndexOf returns -1 and Substring
-			// throws. The path Windows reports normally uses '\', so this only matches where the
-			// base directory string holds forward slashes.
-			string strTyped = AppDomain.CurrentDomain.BaseDirectory.ToLower();
+			// The path's '\' separators are written as '/', and it is searched lower-cased so
+			// PATH_FIND matches whatever the case of the real folder. If the base directory
+			// contains no "/webservices/", IndexOf returns -1 and Substring throws.
+			string strTyped = AppDomain.CurrentDomain.BaseDirectory.Replace('\\', '/');
 			int nSlash;
 			
-			nSlash = strTyped.IndexOf(PATH_FIND);
+			nSlash = strTyped.ToLower().IndexOf(PATH_FIND);
 
 			// The schema file is resolved from the first "/webservices/" segment of the
 			// application base directory, not from the base directory itself.
