@@ -28,13 +28,13 @@ namespace ASP
                 // offset and length passed to CreateResourceBasedLiteralControl and
                 // WriteUTF8ResourceString below is a slice of it, so they depend on this resource
                 // staying the same.
-                global::ASP.enrolluser_aspx.@__stringResource = this.@ReadStringResource();
+                global::ASP.enrolluser_aspx.@__stringResource = this.ReadStringResource();
                 dependencies = new string[2];
                 dependencies[0] = "~/EnrollUser.aspx";
                 dependencies[1] = "~/EnrollUser.aspx.cs";
                 // The page is tied to both the markup file and its code-behind, so a change to
                 // either one invalidates the compiled page.
-                global::ASP.enrolluser_aspx.@__fileDependencies = this.@GetWrappedFileDependencies(dependencies);
+                global::ASP.enrolluser_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
                 global::ASP.enrolluser_aspx.@__initialized = true;
             }
             // 30,000,000 seconds is about 347 days (30,000,000 / 86,400 ≈ 347.2), so in practice a
@@ -70,7 +70,7 @@ namespace ASP
             @__ctrl.ID = "btHelp";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "help");
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("<img src=\"../Images/Help.gif\" border=\"0\" />"));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<img src=\"../Images/Help.gif\" border=\"0\" />"));
 
             return @__ctrl;
         }
@@ -122,7 +122,7 @@ namespace ASP
             @__ctrl.Text = global::System.Convert.ToString(this.GetLocalResourceObject("Button_Finish.Text"), global::System.Globalization.CultureInfo.CurrentCulture);
             // Click handlers are attached as each button is built. A button whose builder is not
             // called never raises its event.
-            @__ctrl.Click += new System.EventHandler(this.@btFinish_Click);
+            @__ctrl.Click += new System.EventHandler(this.btFinish_Click);
             return @__ctrl;
         }
 
@@ -134,15 +134,15 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "panelMessage";
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t<!-- Message page -->\r\n\t\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t<!-- Message page -->\r\n\t\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.Label @__ctrl1 = this.@__BuildControllabelMessage();
-            @__parser.@AddParsedSubObject(@__ctrl1);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("<p/>\r\n\t\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<p/>\r\n\t\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.Button @__ctrl2 = this.@__BuildControlbtFinish();
-            @__parser.@AddParsedSubObject(@__ctrl2);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t"));
             return @__ctrl;
         }
 
@@ -209,7 +209,7 @@ namespace ASP
             @__ctrl.ID = "btStart";
             @__ctrl.CssClass = "button";
             @__ctrl.Text = global::System.Convert.ToString(this.GetLocalResourceObject("Button_Start.Text"), global::System.Globalization.CultureInfo.CurrentCulture);
-            @__ctrl.Click += new System.EventHandler(this.@btStart_Click);
+            @__ctrl.Click += new System.EventHandler(this.btStart_Click);
             return @__ctrl;
         }
 
@@ -234,17 +234,17 @@ namespace ASP
             @__ctrl.ID = "panelEmail";
             global::System.Web.UI.WebControls.Label @__ctrl1 = this.@__BuildControllabelUserEmailOptional();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.@AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(@__ctrl1);
             global::System.Web.UI.WebControls.TextBox @__ctrl2 = this.@__BuildControltxtEmail();
-            @__parser.@AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.WebControls.Localize @__ctrl3 = this.@__BuildControlLiteral_Language();
-            @__parser.@AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(@__ctrl3);
             global::System.Web.UI.WebControls.DropDownList @__ctrl4 = this.@__BuildControllbLanguages();
-            @__parser.@AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(@__ctrl4);
             global::System.Web.UI.WebControls.Button @__ctrl5 = this.@__BuildControlbtStart();
-            @__parser.@AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(@__ctrl5);
             global::System.Web.UI.WebControls.Label @__ctrl6 = this.@__BuildControllabelStartError();
-            @__parser.@AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(@__ctrl6);
             // Only controls are added to this panel, with no literal text between them. The
             // surrounding table markup comes from __RenderpanelEmail, which relies on the six
             // children being in exactly this order.
@@ -296,15 +296,15 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "panelStart";
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t    <table>\r\n\t\t\t\t\t\t    <tr>\r\n\t\t\t\t\t\t    <td valign=\"middle\">\r\n\t\t\t\t\t\t\t<!-- Greeting message -->\r\n\t\t\t\t\t\t\t<P align=\"left\" style=\"margin: 0\">\r\n\t\t\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t    <table>\r\n\t\t\t\t\t\t    <tr>\r\n\t\t\t\t\t\t    <td valign=\"middle\">\r\n\t\t\t\t\t\t\t<!-- Greeting message -->\r\n\t\t\t\t\t\t\t<P align=\"left\" style=\"margin: 0\">\r\n\t\t\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.Label @__ctrl1 = this.@__BuildControllabelGreeting();
-            @__parser.@AddParsedSubObject(@__ctrl1);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t</P>\r\n\t\t\t\t\t\t\t<br>\r\n\t\t\t\t\t\t\t<!-- Email -->\r\n\t\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t</P>\r\n\t\t\t\t\t\t\t<br>\r\n\t\t\t\t\t\t\t<!-- Email -->\r\n\t\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.Panel @__ctrl2 = this.@__BuildControlpanelEmail();
-            @__parser.@AddParsedSubObject(@__ctrl2);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t    </td>\r\n\t\t\t\t\t\t    </tr>\r\n\t\t\t\t\t\t    </table>\r\n\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t    </td>\r\n\t\t\t\t\t\t    </tr>\r\n\t\t\t\t\t\t    </table>\r\n\t\t\t\t\t\t"));
             return @__ctrl;
         }
 
@@ -330,11 +330,11 @@ namespace ASP
             @__ctrl.VAlign = "middle";
             @__ctrl.Align = "center";
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t"));
 
             global::System.Web.UI.HtmlControls.HtmlImage @__ctrl1 = this.@__BuildControlimgInlineError();
-            @__parser.@AddParsedSubObject(@__ctrl1);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t"));
 
             return @__ctrl;
         }
@@ -359,11 +359,11 @@ namespace ASP
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
             @__ctrl.Align = "left";
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.Label @__ctrl1 = this.@__BuildControllabelCredentialsError();
-            @__parser.@AddParsedSubObject(@__ctrl1);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t"));
 
             return @__ctrl;
         }
@@ -481,7 +481,7 @@ namespace ASP
             @__ctrl.ID = "btAuthenticate";
             @__ctrl.CssClass = "button";
             @__ctrl.Text = global::System.Convert.ToString(this.GetLocalResourceObject("Button_Submit.Text"), global::System.Globalization.CultureInfo.CurrentCulture);
-            @__ctrl.Click += new System.EventHandler(this.@btAuthenticate_Click);
+            @__ctrl.Click += new System.EventHandler(this.btAuthenticate_Click);
             return @__ctrl;
         }
 
@@ -497,35 +497,35 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "panelCredentials";
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t<!-- Credentials page -->\r\n\t\t\t\t\t\t\t<!-- Label for in-line error messages (non-fatal) -->\r\n\t\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t<!-- Credentials page -->\r\n\t\t\t\t\t\t\t<!-- Label for in-line error messages (non-fatal) -->\r\n\t\t\t\t\t\t\t"));
 
             global::System.Web.UI.HtmlControls.HtmlTable @__ctrl1 = this.@__BuildControlinlineError();
-            @__parser.@AddParsedSubObject(@__ctrl1);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.Label @__ctrl2 = this.@__BuildControllabelConnector();
-            @__parser.@AddParsedSubObject(@__ctrl2);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t<p />\r\n\t\t\t\t\t\t\t<table border=\"0\" cellpadding=\"2\" cellspacing=\"0\">\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<td align=\"right\">\r\n\t\t\t\t\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t<p />\r\n\t\t\t\t\t\t\t<table border=\"0\" cellpadding=\"2\" cellspacing=\"0\">\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<td align=\"right\">\r\n\t\t\t\t\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.Literal @__ctrl3 = this.@__BuildControlliteralUsername();
-            @__parser.@AddParsedSubObject(@__ctrl3);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t\t<td>\r\n\t\t\t\t\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t\t<td>\r\n\t\t\t\t\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.TextBox @__ctrl4 = this.@__BuildControltxtUsername();
-            @__parser.@AddParsedSubObject(@__ctrl4);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<td align=\"right\">\r\n\t\t\t\t\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<td align=\"right\">\r\n\t\t\t\t\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.Literal @__ctrl5 = this.@__BuildControlliteralPassword();
-            @__parser.@AddParsedSubObject(@__ctrl5);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t\t<td>\r\n\t\t\t\t\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t\t<td>\r\n\t\t\t\t\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.TextBox @__ctrl6 = this.@__BuildControltxtPassword();
-            @__parser.@AddParsedSubObject(@__ctrl6);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<td colspan=\"2\" align=\"right\">\r\n\t\t\t\t\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<td colspan=\"2\" align=\"right\">\r\n\t\t\t\t\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.Button @__ctrl7 = this.@__BuildControlbtAuthenticate();
-            @__parser.@AddParsedSubObject(@__ctrl7);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</table>\r\n\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t</table>\r\n\t\t\t\t\t\t"));
             return @__ctrl;
         }
 
@@ -602,7 +602,7 @@ namespace ASP
             @__ctrl.ID = "btNext";
             @__ctrl.CssClass = "button";
             @__ctrl.Text = global::System.Convert.ToString(this.GetLocalResourceObject("Button_Next.Text"), global::System.Globalization.CultureInfo.CurrentCulture);
-            @__ctrl.Click += new System.EventHandler(this.@btNext_Click);
+            @__ctrl.Click += new System.EventHandler(this.btNext_Click);
             return @__ctrl;
         }
 
@@ -615,7 +615,7 @@ namespace ASP
             @__ctrl.ID = "btSkip";
             @__ctrl.CssClass = "button";
             @__ctrl.Text = global::System.Convert.ToString(this.GetLocalResourceObject("Button_Skip.Text"), global::System.Globalization.CultureInfo.CurrentCulture);
-            @__ctrl.Click += new System.EventHandler(this.@btSkip_Click);
+            @__ctrl.Click += new System.EventHandler(this.btSkip_Click);
             return @__ctrl;
         }
 
@@ -631,7 +631,7 @@ namespace ASP
             // The finish-early button shares btFinish_Click and the "Button_Finish" text with
             // btFinish. Both buttons lead to the same handling, and changing that handler affects
             // both.
-            @__ctrl.Click += new System.EventHandler(this.@btFinish_Click);
+            @__ctrl.Click += new System.EventHandler(this.btFinish_Click);
             return @__ctrl;
         }
 
@@ -644,7 +644,7 @@ namespace ASP
             @__ctrl.ID = "btCancel";
             @__ctrl.CssClass = "button";
             @__ctrl.Text = global::System.Convert.ToString(this.GetLocalResourceObject("Button_Cancel.Text"), global::System.Globalization.CultureInfo.CurrentCulture);
-            @__ctrl.Click += new System.EventHandler(this.@btCancel_Click);
+            @__ctrl.Click += new System.EventHandler(this.btCancel_Click);
             return @__ctrl;
         }
 
@@ -657,23 +657,23 @@ namespace ASP
             @__ctrl.ID = "panelMain";
             global::System.Web.UI.WebControls.Label @__ctrl1 = this.@__BuildControllabelInstruction();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.@AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(@__ctrl1);
             global::System.Web.UI.WebControls.Label @__ctrl2 = this.@__BuildControllabelQuestion();
-            @__parser.@AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.WebControls.Label @__ctrl3 = this.@__BuildControllabelMinAnswerLength();
-            @__parser.@AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(@__ctrl3);
             global::System.Web.UI.WebControls.TextBox @__ctrl4 = this.@__BuildControltxtAnswer();
-            @__parser.@AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(@__ctrl4);
             global::System.Web.UI.WebControls.TextBox @__ctrl5 = this.@__BuildControltxtConfirm();
-            @__parser.@AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(@__ctrl5);
             global::System.Web.UI.WebControls.Button @__ctrl6 = this.@__BuildControlbtNext();
-            @__parser.@AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(@__ctrl6);
             global::System.Web.UI.WebControls.Button @__ctrl7 = this.@__BuildControlbtSkip();
-            @__parser.@AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(@__ctrl7);
             global::System.Web.UI.WebControls.Button @__ctrl8 = this.@__BuildControlbtSkipAll();
-            @__parser.@AddParsedSubObject(@__ctrl8);
+            @__parser.AddParsedSubObject(@__ctrl8);
             global::System.Web.UI.WebControls.Button @__ctrl9 = this.@__BuildControlbtCancel();
-            @__parser.@AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(@__ctrl9);
             // As with the e-mail panel, the markup is produced by __RenderpanelMain, which renders
             // the nine children by index. Their add order here (instruction, question, minimum
             // length, answer, confirm, next, skip, finish-early, cancel) is the contract that
@@ -726,7 +726,7 @@ namespace ASP
             @__ctrl.ID = "btOptionalNext";
             @__ctrl.CssClass = "button";
             @__ctrl.Text = global::System.Convert.ToString(this.GetLocalResourceObject("Button_Next.Text"), global::System.Globalization.CultureInfo.CurrentCulture);
-            @__ctrl.Click += new System.EventHandler(this.@btOptionalNext_Click);
+            @__ctrl.Click += new System.EventHandler(this.btOptionalNext_Click);
             return @__ctrl;
         }
 
@@ -739,7 +739,7 @@ namespace ASP
             @__ctrl.ID = "btOptionalFinish";
             @__ctrl.CssClass = "button";
             @__ctrl.Text = global::System.Convert.ToString(this.GetLocalResourceObject("Button_Finish.Text"), global::System.Globalization.CultureInfo.CurrentCulture);
-            @__ctrl.Click += new System.EventHandler(this.@btOptionalFinish_Click);
+            @__ctrl.Click += new System.EventHandler(this.btOptionalFinish_Click);
             return @__ctrl;
         }
 
@@ -755,9 +755,9 @@ namespace ASP
             @__ctrl.ID = "panelOptionalQuestionsPrelude";
             global::System.Web.UI.WebControls.Button @__ctrl1 = this.@__BuildControlbtOptionalNext();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.@AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(@__ctrl1);
             global::System.Web.UI.WebControls.Button @__ctrl2 = this.@__BuildControlbtOptionalFinish();
-            @__parser.@AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(@__ctrl2);
             // The prelude panel renders its text through GetString and then its two buttons by
             // index. Controls[0] is the optional next button and Controls[1] is the optional
             // finish button.
@@ -787,7 +787,7 @@ namespace ASP
             // The script is wrapped in try/catch. When the page is opened outside a host that
             // exposes window.external.OnClick, the call fails silently instead of raising a script
             // error.
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t    <script type=\"text/javascript\">\r\n\t\t\t\t\t\t        try { window.external.OnClick(theBody,\'EnrollCanceled\'); } catch (err) { }\r\n\t\t\t\t\t\t    </script>\r\n\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t    <script type=\"text/javascript\">\r\n\t\t\t\t\t\t        try { window.external.OnClick(theBody,\'EnrollCanceled\'); } catch (err) { }\r\n\t\t\t\t\t\t    </script>\r\n\t\t\t\t\t\t"));
 
             return @__ctrl;
         }
@@ -818,56 +818,56 @@ namespace ASP
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             // The form's leading markup comes from the page resource at offset 0 with length 728.
             // The closing slice at 764 starts exactly at 728.
-            @__parser.@AddParsedSubObject(this.@CreateResourceBasedLiteralControl(0, 728, true));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 728, true));
 
             global::System.Web.UI.WebControls.Label @__ctrl1 = this.@__BuildControllabelCurrentStep();
-            @__parser.@AddParsedSubObject(@__ctrl1);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t<td align=\"right\" valign=\"top\" width=\"40\" style=\"padding-top: 3px\">\r\n\t\t\t\t\t\t\t \t\t<!-- Help link -->\r\n\t\t\t\t\t\t\t \t\t"));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t<td align=\"right\" valign=\"top\" width=\"40\" style=\"padding-top: 3px\">\r\n\t\t\t\t\t\t\t \t\t<!-- Help link -->\r\n\t\t\t\t\t\t\t \t\t"));
 
             global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl2 = this.@__BuildControlbtHelp();
-            @__parser.@AddParsedSubObject(@__ctrl2);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t</table>\r\n\t\t\t\t\t</td>\r\n\t\t\t\t</tr>\r\n\t\t\t\t<tr>\r\n\t\t\t\t\t<td colspan=\"2\" vAlign=\"top\" align=\"left\" class=\"border_l border_tr steps stepsForeColor\">\r\n\t\t\t\t\t\t<!-- Enrollment Steps -->\r\n\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t</table>\r\n\t\t\t\t\t</td>\r\n\t\t\t\t</tr>\r\n\t\t\t\t<tr>\r\n\t\t\t\t\t<td colspan=\"2\" vAlign=\"top\" align=\"left\" class=\"border_l border_tr steps stepsForeColor\">\r\n\t\t\t\t\t\t<!-- Enrollment Steps -->\r\n\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.Localize @__ctrl3 = this.@__BuildControlstrStepsHeader();
-            @__parser.@AddParsedSubObject(@__ctrl3);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t<p/>\r\n\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t<p/>\r\n\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.Label @__ctrl4 = this.@__BuildControllabelSteps();
-            @__parser.@AddParsedSubObject(@__ctrl4);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t</td>\r\n\t\t\t\t\t<td colspan=\"2\" vAlign=\"middle\" align=\"center\" class=\"mainPanel border_tr\" width=\"452\" height=\"294\">\r\n\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t</td>\r\n\t\t\t\t\t<td colspan=\"2\" vAlign=\"middle\" align=\"center\" class=\"mainPanel border_tr\" width=\"452\" height=\"294\">\r\n\t\t\t\t\t\t"));
 
             // The message, start, credentials, main, optional-prelude and close panels are all
             // built into the same cell. Which one the user sees is decided by their visibility,
             // not by where they sit here.
             global::System.Web.UI.WebControls.Panel @__ctrl5 = this.@__BuildControlpanelMessage();
-            @__parser.@AddParsedSubObject(@__ctrl5);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\r\n\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\r\n\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.Panel @__ctrl6 = this.@__BuildControlpanelStart();
-            @__parser.@AddParsedSubObject(@__ctrl6);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.Panel @__ctrl7 = this.@__BuildControlpanelCredentials();
-            @__parser.@AddParsedSubObject(@__ctrl7);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\r\n\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\r\n\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.Panel @__ctrl8 = this.@__BuildControlpanelMain();
-            @__parser.@AddParsedSubObject(@__ctrl8);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\r\n\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl8);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\r\n\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.Panel @__ctrl9 = this.@__BuildControlpanelOptionalQuestionsPrelude();
-            @__parser.@AddParsedSubObject(@__ctrl9);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n\t\t\t\t\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n\t\t\t\t\t\t"));
 
             global::System.Web.UI.WebControls.Panel @__ctrl10 = this.@__BuildControlpanelClose();
-            @__parser.@AddParsedSubObject(@__ctrl10);
+            @__parser.AddParsedSubObject(@__ctrl10);
             // This slice, at offset 728 with length 270, ends at 998, which is where the
             // page-level render method continues reading.
-            @__parser.@AddParsedSubObject(this.@CreateResourceBasedLiteralControl(728, 270, true));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(728, 270, true));
 
             global::System.Web.UI.WebControls.Label @__ctrl11 = this.@__BuildControllabelStatus();
-            @__parser.@AddParsedSubObject(@__ctrl11);
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t</td>\r\n\t\t\t\t</tr>\r\n\t\t\t\t<tr>\r\n\t\t\t\t\t<td height=1></td>\r\n\t\t\t\t\t<td class=border></td>\r\n\t\t\t\t\t<td class=border></td>\r\n\t\t\t\t\t<td></td>\r\n\t\t\t\t</tr>\r\n\t\t\t</table>\r\n\t\t</td></tr></table>\r\n\t\t"));
+            @__parser.AddParsedSubObject(@__ctrl11);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t</td>\r\n\t\t\t\t</tr>\r\n\t\t\t\t<tr>\r\n\t\t\t\t\t<td height=1></td>\r\n\t\t\t\t\t<td class=border></td>\r\n\t\t\t\t\t<td class=border></td>\r\n\t\t\t\t\t<td></td>\r\n\t\t\t\t</tr>\r\n\t\t\t</table>\r\n\t\t</td></tr></table>\r\n\t\t"));
             return @__ctrl;
         }
 
@@ -884,7 +884,7 @@ namespace ASP
             global::System.Web.UI.HtmlControls.HtmlForm @__ctrl1;
             @__ctrl1 = this.@__BuildControlformEnrollUser();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.@AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(@__ctrl1);
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Render__control1));
         }
 
