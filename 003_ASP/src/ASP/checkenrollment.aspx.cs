@@ -43,7 +43,7 @@ namespace ASP
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtResponse = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "txtResponse";
+            @__ctrl.ID = "txtResponse";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "Z-INDEX: 101; LEFT: 224px; POSITION: absolute; TOP: 88px");
             return @__ctrl;
         }
@@ -52,7 +52,7 @@ namespace ASP
             System.Web.UI.HtmlControls.HtmlForm @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
             this.Form1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Form1";
+            @__ctrl.ID = "Form1";
             @__ctrl.Method = "post";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t"));
