@@ -60,11 +60,9 @@ namespace OracleExtension
 
 			//start by assuming that we will pass
 			LogonErrors	theLogonError = LogonErrors.NO_ERROR;
-			IntPtr	toForceLogout = new System.IntPtr(0);
-			IntPtr	theNewToken = new System.IntPtr(0);
+			IntPtr	toForceLogout = IntPtr.Zero;
+			IntPtr	theNewToken = IntPtr.Zero;
 			IntPtr	theLogoutToken = WindowsIdentity.GetCurrent().Token;
-
-			CPresistenceStorageExceptions theExcep = null;
 
 			Boolean	Result;
 			WindowsIdentity	ImpersonatedUser;
@@ -133,8 +131,6 @@ namespace OracleExtension
 				// Impersonate
 				ImpersonatedUser.Impersonate();
 
-				string theAccout = WindowsIdentity.GetCurrent().Name;
-				
 				//BEGIN Database Call
 				try
 				{
@@ -204,10 +200,8 @@ namespace OracleExtension
 
 								if (fThrowException)
 								{
-									CPresistenceStorageExceptions	theNewException;
-									theNewException = new CPresistenceStorageExceptions(theExcetion.Message, 
+									throw new CPresistenceStorageExceptions(theExcetion.Message, 
 										PresistenceStorage.PersistenceStorageResults.PERSISTENCE_ERROR);
-									throw theNewException;
 								}
 							}
 						}
@@ -225,10 +219,8 @@ namespace OracleExtension
 					if (-1 == theExcetion.Message.IndexOf("Cannot drop")
 						&& -1 == theExcetion.Message.IndexOf("FOREIGN KEY"))
 					{
-						CPresistenceStorageExceptions	theNewException;
-						theNewException = new CPresistenceStorageExceptions(theExcetion.Message, 
+						throw new CPresistenceStorageExceptions(theExcetion.Message, 
 							PresistenceStorage.PersistenceStorageResults.PERSISTENCE_ERROR);
-						throw theNewException;
 					}
 				}
 				
@@ -239,10 +231,8 @@ namespace OracleExtension
 
 				catch (Exception theExcetion)
 				{
-					CPresistenceStorageExceptions	theNewException;
-					theNewException = new CPresistenceStorageExceptions(theExcetion.Message, 
+					throw new CPresistenceStorageExceptions(theExcetion.Message, 
 						PresistenceStorage.PersistenceStorageResults.PERSISTENCE_FAILED);
-					throw theNewException;
 				}
 			
 				//END Database Call
@@ -269,12 +259,12 @@ namespace OracleExtension
 				winT.Impersonate();
 	
 				//Close the handles
-				if	(toForceLogout != (IntPtr)0)
+				if	(toForceLogout != IntPtr.Zero)
 				{
 					UnManagedWindowsFunctions.CloseHandle(toForceLogout);
 				}
 
-				if	(theNewToken != (IntPtr)0)
+				if	(theNewToken != IntPtr.Zero)
 				{
 					UnManagedWindowsFunctions.CloseHandle(theNewToken);
 				}
@@ -283,22 +273,19 @@ namespace OracleExtension
 				switch (theLogonError)
 				{
 					case LogonErrors.BAD_CREDENTIALS:
-						theExcep = new CPresistenceStorageExceptions(
+						throw new CPresistenceStorageExceptions(
 							CPresistenceMedium.m_strNoUser, 
 							PresistenceStorage.PersistenceStorageResults.UNKNOWN_USER);
-						throw theExcep;
 
 					case LogonErrors.DUPLICATE_FAILED:
-						theExcep = new CPresistenceStorageExceptions(
+						throw new CPresistenceStorageExceptions(
 							CPresistenceMedium.m_strNoPrimaryToken, 
 							PresistenceStorage.PersistenceStorageResults.CANNOT_USE_PRIMARY_TOKEN);
-						throw theExcep;
 
 					case LogonErrors.REVERT_FAILED:
-						theExcep = new CPresistenceStorageExceptions(
+						throw new CPresistenceStorageExceptions(
 							CPresistenceMedium.m_strNoRevertSelf, 
 							PresistenceStorage.PersistenceStorageResults.CANNOT_REVERT_CONTEXT);
-						throw theExcep;
 
 					default:
 						//No-Op in this case since we have no error
@@ -317,11 +304,9 @@ OuttaHere:;
 		{
 			//start by assuming that we will pass
 			LogonErrors	theLogonError = LogonErrors.NO_ERROR;
-			IntPtr	toForceLogout = new System.IntPtr(0);
-			IntPtr	theNewToken = new System.IntPtr(0);
+			IntPtr	toForceLogout = IntPtr.Zero;
+			IntPtr	theNewToken = IntPtr.Zero;
 			IntPtr	theLogoutToken = WindowsIdentity.GetCurrent().Token;
-
-			CPresistenceStorageExceptions 	theExcep = null;
 
 			try
 			{
@@ -391,8 +376,6 @@ OuttaHere:;
 				// Impersonate
 				ImpersonatedUser.Impersonate();
 
-				string theAccout = WindowsIdentity.GetCurrent().Name;
-				
 				//BEGIN Database Call
 				theAccount = theAccount.ToUpper().Replace("\"", "");
 				Connect();
@@ -420,10 +403,9 @@ OuttaHere:;
 					theCommand.CommandText = strUserQuery;
 					theCommand.ExecuteNonQuery();
 				}
-				catch (OleDbException theOleDbException)
+				catch (OleDbException)
 				{
 					//don't care
-					string	crapola = theOleDbException.Message;
 				}
 
 				strUserQuery = "CREATE USER ";
@@ -456,18 +438,15 @@ OuttaHere:;
 				// statements after it, such as the remaining grants, are skipped.
 				if (-1 == theExcetion.Message.IndexOf("already exists"))
 				{
-					CPresistenceStorageExceptions	theNewException =
-						new CPresistenceStorageExceptions(theExcetion.Message, 
+					throw new CPresistenceStorageExceptions(theExcetion.Message, 
 						PresistenceStorage.PersistenceStorageResults.PERSISTENCE_ERROR);
-					throw theNewException;
 				}
 			}
 			
 			catch (Exception theExcetion)
 			{
-				CPresistenceStorageExceptions	theNewException = new CPresistenceStorageExceptions(theExcetion.Message, 
+				throw new CPresistenceStorageExceptions(theExcetion.Message, 
 					PresistenceStorage.PersistenceStorageResults.PERSISTENCE_FAILED);
-				throw theNewException;
 			}
 			
 			//END Database Call
@@ -480,12 +459,12 @@ OuttaHere:;
 				winT.Impersonate();
 	
 				//Close the handles
-				if	(toForceLogout != (IntPtr)0)
+				if	(toForceLogout != IntPtr.Zero)
 				{
 					UnManagedWindowsFunctions.CloseHandle(toForceLogout);
 				}
 
-				if	(theNewToken != (IntPtr)0)
+				if	(theNewToken != IntPtr.Zero)
 				{
 					UnManagedWindowsFunctions.CloseHandle(theNewToken);
 				}
@@ -493,23 +472,20 @@ OuttaHere:;
 				switch (theLogonError)
 				{
 					case LogonErrors.BAD_CREDENTIALS:
-					theExcep = new CPresistenceStorageExceptions(
+					throw new CPresistenceStorageExceptions(
 						CPresistenceMedium.m_strNoUser, 
 						PresistenceStorage.PersistenceStorageResults.UNKNOWN_USER);
-					throw theExcep;
 
 					case LogonErrors.DUPLICATE_FAILED:
-						theExcep = new CPresistenceStorageExceptions(
+						throw new CPresistenceStorageExceptions(
 							CPresistenceMedium.m_strNoPrimaryToken, 
 							PresistenceStorage.PersistenceStorageResults.CANNOT_USE_PRIMARY_TOKEN);
-					throw theExcep;
 
 
 					case LogonErrors.REVERT_FAILED:
-						theExcep = new CPresistenceStorageExceptions(
+						throw new CPresistenceStorageExceptions(
 							CPresistenceMedium.m_strNoRevertSelf, 
 							PresistenceStorage.PersistenceStorageResults.CANNOT_REVERT_CONTEXT);
-					throw theExcep;
 
 					default:
 						//No-Op in this case since we have no error
@@ -525,14 +501,14 @@ EndOFHere:;
 			// The path's '\' separators are written as '/', and it is searched lower-cased so
 			// PATH_FIND matches whatever the case of the real folder. If the base directory
 			// contains no "/webservices/", IndexOf returns -1 and Substring throws.
-			string strTyped = AppDomain.CurrentDomain.BaseDirectory.Replace('\\', '/');
+			string strBaseDirectory = AppDomain.CurrentDomain.BaseDirectory.Replace('\\', '/');
 			int nSlash;
 			
-			nSlash = strTyped.ToLower().IndexOf(PATH_FIND);
+			nSlash = strBaseDirectory.ToLower().IndexOf(PATH_FIND);
 
 			// The schema file is resolved from the first "/webservices/" segment of the
 			// application base directory, not from the base directory itself.
-			return (strTyped.Substring(0,nSlash) + PATH_TABLES);
+			return (strBaseDirectory.Substring(0,nSlash) + PATH_TABLES);
 
 		}
 	}
